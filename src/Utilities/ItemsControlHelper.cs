@@ -1,0 +1,32 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace GongSolutions.Wpf.DragDrop.Utilities
+{
+    public static class ItemsControlHelper
+    {
+        /// <summary>
+        /// Returns the sender itself if it is an ItemsControl. Otherwise returns the ItemsControl
+        /// found by the ancestor lookup. Returns null if the sender is not a UIElement.
+        /// </summary>
+        public static ItemsControl GetItemsControl(object sender)
+        {
+            var itemsControl = sender as ItemsControl;
+
+            if (itemsControl == null)
+            {
+                if (sender is UIElement uiElement)
+                {
+                    var parent = uiElement.GetVisualAncestor<ItemsControl>();
+                    return parent;
+                }
+            }
+            else
+            {
+                return sender as ItemsControl;
+            }
+
+            return null;
+        }
+    }
+}
