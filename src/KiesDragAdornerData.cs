@@ -47,7 +47,7 @@ namespace GongSolutions.Wpf.DragDrop
                         // getter returns non-null. Before the first assignment it is still null.
                         _Image = new byte[1];
                     }
-                    OnPropertyChaged(nameof(Image));
+                    OnPropertyChanged(nameof(Image));
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace GongSolutions.Wpf.DragDrop
                 if (_Count != value)
                 {
                     _Count = value;
-                    OnPropertyChaged(nameof(Count));
+                    OnPropertyChanged(nameof(Count));
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace GongSolutions.Wpf.DragDrop
                 if (_IsCanDrop != value)
                 {
                     _IsCanDrop = value;
-                    OnPropertyChaged(nameof(IsCanDrop));
+                    OnPropertyChanged(nameof(IsCanDrop));
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace GongSolutions.Wpf.DragDrop
                 if (_Title != value)
                 {
                     _Title = value;
-                    OnPropertyChaged(nameof(Title));
+                    OnPropertyChanged(nameof(Title));
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace GongSolutions.Wpf.DragDrop
                 if (_IconOption != value)
                 {
                     _IconOption = value;
-                    OnPropertyChaged(nameof(IconOption));
+                    OnPropertyChanged(nameof(IconOption));
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace GongSolutions.Wpf.DragDrop
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
-        public void OnPropertyChaged(string name)
+        public void OnPropertyChanged(string name)
         {
             if (PropertyChanged != null)
             {
