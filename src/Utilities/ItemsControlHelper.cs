@@ -17,13 +17,12 @@ namespace GongSolutions.Wpf.DragDrop.Utilities
             {
                 if (sender is UIElement uiElement)
                 {
-                    var parent = uiElement.GetVisualAncestor<ItemsControl>();
-                    return parent;
+                    return uiElement.GetVisualAncestor<ItemsControl>();
                 }
             }
             else
             {
-                return sender as ItemsControl;
+                return itemsControl;
             }
 
             return null;
